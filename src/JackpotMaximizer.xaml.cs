@@ -4,11 +4,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using Renverio.WCFLotto;
-using System.Windows.Controls.DataVisualization.Charting;
 using System.Windows.Threading;
 using System.ComponentModel;
 using System.Threading;
-using Microsoft.Windows.Controls;
 
 namespace Renverio
 {

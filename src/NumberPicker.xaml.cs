@@ -9,7 +9,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using System.Threading;
-using Microsoft.Windows.Controls;
 
 namespace Renverio
 {

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Renverio
+{
+    public partial class App : Application
+    {
+    }
+}
