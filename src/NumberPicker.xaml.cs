@@ -315,9 +315,13 @@ namespace Renverio
                 use19 = e.Result.use19;
                 use20 = e.Result.use20;
             }
+            else
+            {
+                use19 = false;
+                use20 = false;
+            }
 
-            // The flag is set even when the reply is null; in that case use19 and use20 keep their
-            // earlier values.
+            // The flag is set even when the reply is null, which turns both date rules off.
             use19inProcess = 1;
         }
         private void _getWinners_DoWork(object sender, DoWorkEventArgs e)

@@ -105,9 +105,8 @@ namespace Renverio {
                 for (int i = min; i < max + 1; i++) {
                     for (int i2 = i + 1; i2 < max + 1; i2++) {
                         if (columns == 2) {
-                            // The two-column form fills unused columns with 0, and the three- to
-                            // five-column forms use -1. The digit, decade and divisor checks
-                            // ignore values below 1.
+                            // Every form fills unused columns with 0, as past draws do. The digit,
+                            // date, decade and divisor checks ignore values below 1.
                             LottoNumber loto2 = new LottoNumber();
                             loto2.col1 = i;
                             loto2.col2 = i2;
@@ -136,9 +135,9 @@ namespace Renverio {
                                     loto3.col1 = i;
                                     loto3.col2 = i2;
                                     loto3.col3 = i3;
-                                    loto3.col4 = -1;
-                                    loto3.col5 = -1;
-                                    loto3.col6 = -1;
+                                    loto3.col4 = 0;
+                                    loto3.col5 = 0;
+                                    loto3.col6 = 0;
                                     if (isLastPowerBall) {
                                         for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                             loto3.powerBall = powerball;
@@ -159,8 +158,8 @@ namespace Renverio {
                                             loto4.col2 = i2;
                                             loto4.col3 = i3;
                                             loto4.col4 = i4;
-                                            loto4.col5 = -1;
-                                            loto4.col6 = -1;
+                                            loto4.col5 = 0;
+                                            loto4.col6 = 0;
                                             if (isLastPowerBall) {
                                                 for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                                     loto4.powerBall = powerball;
@@ -182,7 +181,7 @@ namespace Renverio {
                                                     loto5.col3 = i3;
                                                     loto5.col4 = i4;
                                                     loto5.col5 = i5;
-                                                    loto5.col6 = -1;
+                                                    loto5.col6 = 0;
                                                     if (isLastPowerBall) {
                                                         for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                                             loto5.powerBall = powerball;
@@ -261,8 +260,7 @@ namespace Renverio {
                 int _0Count = 0;
                 int _1Count = 0;
                 foreach (int nnosNum in nnosSeq) {
-                    // Zero and the -1 filler are skipped, so unused columns never add to a digit's
-                    // count.
+                    // The 0 filler is skipped, so unused columns never add to a digit's count.
                     if (nnosNum >= 1) {
                         // The counter names do not follow the digit. _2Count holds numbers ending
                         // in 0, _3Count numbers ending in 1, and so on up to _1Count for numbers
@@ -407,8 +405,7 @@ namespace Renverio {
             if (divideFilter != null && divideFilter.Count > 0) {
                 foreach (DividedByFilter divideFil in divideFilter) {
                     int divisorCnt = 0;
-                    // Only positive values are tested, so 0 and the -1 filler never count as
-                    // divisible.
+                    // Only positive values are tested, so the 0 filler never counts as divisible.
                     if (winner.col1 > 0) {
                         // A divisor of 0 makes the % operator throw DivideByZeroException. The
                         // catch blocks in the generating methods turn that into an early, partial
@@ -1036,8 +1033,7 @@ namespace Renverio {
                                     loto2.col5 = 0;
                                     loto2.col6 = 0;
                                     // Only the first `columns` entries are read for favourites, so
-                                    // the filler values 0 and -1 are never compared against
-                                    // favoriteNums.
+                                    // the filler value 0 is never compared against favoriteNums.
                                     int[] theCol = new[] { loto2.col1, loto2.col2, loto2.col3, loto2.col4, loto2.col5, loto2.col6 };
                                     if (favoriteNums != null) {
                                         int fCount = 0;
@@ -1115,9 +1111,9 @@ namespace Renverio {
                                                 loto3.col1 = i;
                                                 loto3.col2 = i2;
                                                 loto3.col3 = i3;
-                                                loto3.col4 = -1;
-                                                loto3.col5 = -1;
-                                                loto3.col6 = -1;
+                                                loto3.col4 = 0;
+                                                loto3.col5 = 0;
+                                                loto3.col6 = 0;
                                                 int[] theCol = new[] { loto3.col1, loto3.col2, loto3.col3, loto3.col4, loto3.col5, loto3.col6 };
                                                 if (favoriteNums != null) {
                                                     int fCount = 0;
@@ -1181,8 +1177,8 @@ namespace Renverio {
                                                             loto4.col2 = i2;
                                                             loto4.col3 = i3;
                                                             loto4.col4 = i4;
-                                                            loto4.col5 = -1;
-                                                            loto4.col6 = -1;
+                                                            loto4.col5 = 0;
+                                                            loto4.col6 = 0;
                                                             int[] theCol = new[] { loto4.col1, loto4.col2, loto4.col3, loto4.col4, loto4.col5, loto4.col6 };
                                                             if (favoriteNums != null) {
                                                                 int fCount = 0;
@@ -1248,7 +1244,7 @@ namespace Renverio {
                                                                         loto5.col3 = i3;
                                                                         loto5.col4 = i4;
                                                                         loto5.col5 = i5;
-                                                                        loto5.col6 = -1;
+                                                                        loto5.col6 = 0;
                                                                         int[] theCol = new[] { loto5.col1, loto5.col2, loto5.col3, loto5.col4, loto5.col5, loto5.col6 };
                                                                         if (favoriteNums != null) {
                                                                             int fCount = 0;

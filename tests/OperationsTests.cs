@@ -193,6 +193,22 @@ namespace Renverio.Tests
         }
 
         [Fact]
+        public void ThreeColumnSetsGetTheAnswerOfTheSameDraw()
+        {
+            // Sum 6..6 in a game of 3 from 1..10: only 1, 2, 3.
+            ObservableCollection<AdditionFilter> six = Sums(new AdditionFilter { min = 6, max = 6 });
+            Assert.Equal("1,2,3", Show(o.getFilteredCombos(1, 10, 3, false, 0, 0, six, null, null, -1, false, false, -1, null, null, null, null, 200000)));
+            Assert.Equal(1, o.getFilteredComboCount(1, 10, 3, false, 0, 0, six, null, null, -1, false, false, -1));
+            ObservableCollection<Winner> draws = new ObservableCollection<Winner> { Draw(1, 0, 1, 2, 3), Draw(2, 0, 1, 2, 6) };
+            Assert.Equal(new[] { draws[0] }, o.checkWinnersFilter(draws, six, null, null, -1, false, false, -1).ToList());
+
+            // 19, 25, 30 holds no month of 12 or less, so the 19 rule keeps it.
+            Assert.Equal("19,25,30", Show(o.getFilteredCombos(1, 31, 3, false, 0, 0, null, null, null, -1, true, false, -1,
+                new List<int> { 19, 25, 30 }, null, null, null, 200000)));
+            Assert.Single(o.checkWinnersFilter(new ObservableCollection<Winner> { Draw(1, 0, 19, 25, 30) }, null, null, null, -1, true, false, -1));
+        }
+
+        [Fact]
         public void WinningNumbersKeepTheirOrder()
         {
             ObservableCollection<Winner> draws = new ObservableCollection<Winner> {
