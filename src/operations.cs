@@ -106,7 +106,7 @@ namespace Renverio {
                     for (int i2 = i + 1; i2 < max + 1; i2++) {
                         if (columns == 2) {
                             // Every form fills unused columns with 0, as past draws do. The digit,
-                            // date, decade and divisor checks ignore values below 1.
+                            // date, decade and divisor checks skip 0.
                             LottoNumber loto2 = new LottoNumber();
                             loto2.col1 = i;
                             loto2.col2 = i2;
