@@ -179,7 +179,7 @@ namespace Renverio
 
         void wcl_GetDateFilterCompleted(object sender, Renverio.WCFLotto.GetDateFilterCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 chk19.IsChecked = e.Result.use19;
                 chk20.IsChecked = e.Result.use20;
@@ -191,7 +191,9 @@ namespace Renverio
 
         void wcl_GetOnesFilterCompleted(object sender, Renverio.WCFLotto.GetOnesFilterCompletedEventArgs e)
         {
-            if (e.Result != null)
+            // A failed call, or a reply without its three values, leaves the box empty as when no
+            // filter is saved.
+            if (e.Error == null && e.Result != null && e.Result.Length > 2)
             {
                 // This first value is overwritten by both branches below, so it never stays on
                 // screen.
@@ -501,8 +503,10 @@ namespace Renverio
 
         void wcl_DeleteDateFilterCompleted(object sender, Renverio.WCFLotto.DeleteDateFilterCompletedEventArgs e)
         {
-            // Only the check boxes are cleared; the summary texts still show the last saved
-            // result.
+            if (e.Error != null)
+                return;
+            // Only the check boxes are cleared, once the delete has gone through; the summary texts
+            // still show the last saved result.
             chk19.IsChecked = false;
             chk20.IsChecked = false;
         }
@@ -531,7 +535,10 @@ namespace Renverio
 
         void wcl_DeleteOnesFilterCompleted(object sender, Renverio.WCFLotto.DeleteOnesFilterCompletedEventArgs e)
         {
-            // Only the input box is cleared; the single-digit summaries remain on screen.
+            if (e.Error != null)
+                return;
+            // Only the input box is cleared, once the delete has gone through; the single-digit
+            // summaries remain on screen.
             txtOnes.Text = "";
         }
 

@@ -110,6 +110,8 @@ namespace Renverio
         /// </summary>
         private void wcl_GetNumsCompleted(object sender, WCFLotto.GetNumsCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             userNumbers = null;
             userNumbers = new ObservableCollection<WCFLotto.UserNumber>();
             foreach (var n in e.Result)
@@ -128,8 +130,8 @@ namespace Renverio
                 txtFavoriteNums.Focus();
                 return;
             }            
-            // Only the upper bound is checked here, and the message refers to the range 1 to max.
-            if (num > max)
+            // The number must lie in the range 1 to max that the message names.
+            if (num < 1 || num > max)
             {
                 MessageBox.Show(string.Format("You must enter a number between 1 and {0}.", max));
                 txtFavoriteNums.Text = string.Empty;
@@ -167,6 +169,8 @@ namespace Renverio
         /// </summary>
         private void wcl_GetFavoriteNumCompleted(object sender, WCFLotto.GetFavoriteNumCompletedEventArgs e)
         {            
+            if (e.Error != null)
+                return;
             favNums = null;
             favNums = new List<int>();            
 
@@ -218,6 +222,8 @@ namespace Renverio
         }
         private void wcl_GetFavoritePBCompleted(object sender, WCFLotto.GetFavoritePBCompletedEventArgs e)
         {           
+            if (e.Error != null)
+                return;
             favPB = null;
             favPB = new List<int>();            
 
@@ -310,7 +316,7 @@ namespace Renverio
 
         private void wcl_GetDateFilterCompleted(object sender, WCFLotto.GetDateFilterCompletedEventArgs e)
         {
-            if(e.Result != null)
+            if(e.Error == null && e.Result != null)
             {
                 use19 = e.Result.use19;
                 use20 = e.Result.use20;
@@ -321,7 +327,8 @@ namespace Renverio
                 use20 = false;
             }
 
-            // The flag is set even when the reply is null, which turns both date rules off.
+            // The flag is set even when the reply is null or the call failed, which turns both date
+            // rules off.
             use19inProcess = 1;
         }
         private void _getWinners_DoWork(object sender, DoWorkEventArgs e)
@@ -385,7 +392,7 @@ namespace Renverio
         }
         private void wcl_GetOnesFilterCompleted(object sender, WCFLotto.GetOnesFilterCompletedEventArgs e)
         {
-            if(e.Result != null)
+            if(e.Error == null && e.Result != null && e.Result.Length > 0)
             {
                 operations op = new operations();
                 int ones;
@@ -416,6 +423,8 @@ namespace Renverio
         {            
             additionFilterList = null;
             additionFilterList = new ObservableCollection<AdditionFilter>();
+            if (e.Error != null)
+                return;
             AdditionFilter add;
             foreach(var a in e.Result)
             {
@@ -434,6 +443,8 @@ namespace Renverio
         {
             divideByFilterList = null;
             divideByFilterList = new ObservableCollection<DividedByFilter>();
+            if (e.Error != null)
+                return;
             DividedByFilter div;
             foreach (var d in e.Result)
             {
@@ -451,6 +462,8 @@ namespace Renverio
         {
             tensFilterList = null;
             tensFilterList = new ObservableCollection<SLTensFilter>();                       
+            if (e.Error != null)
+                return;
             SLTensFilter tf;
             foreach (var t in e.Result)
             {
@@ -466,10 +479,10 @@ namespace Renverio
         }
         private void wcl_GetMaxSequentialFilterCompleted(object sender, WCFLotto.GetMaxSequentialFilterCompletedEventArgs e)
         {
-            // When there is no sequential filter the value becomes -1, which is distinct from the
-            // -2 the worker waits on.
+            // When there is no sequential filter, or the call fails, the value becomes -1, which is
+            // distinct from the -2 the worker waits on.
             maximumSeqCount = -2;
-            if(e.Result != null)
+            if(e.Error == null && e.Result != null)
             {
                 maximumSeqCount = e.Result.MaxSequential;
             }
@@ -645,9 +658,9 @@ namespace Renverio
                 txtExcludePB.Focus();
                 return;
             }
-            if (num > max)
+            if (num < powerballMin || num > powerballMax)
             {
-                MessageBox.Show(string.Format("You must enter a number between 1 and {0}.", max));
+                MessageBox.Show(string.Format("You must enter a number between {0} and {1}.", powerballMin, powerballMax));
                 txtExcludePB.Text = string.Empty;
                 txtExcludePB.Focus();
                 return;
@@ -678,6 +691,8 @@ namespace Renverio
         /// </summary>
         private void wcl_GetExcludePBCompleted(object sender, WCFLotto.GetExcludePBCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             excludePB = null;
             excludePB = new List<int>();
 
@@ -717,7 +732,7 @@ namespace Renverio
                 txtExcludeNums.Focus();
                 return;
             }
-            if (num > max)
+            if (num < 1 || num > max)
             {
                 MessageBox.Show(string.Format("You must enter a number between 1 and {0}.", max));
                 txtExcludeNums.Text = string.Empty;
@@ -749,6 +764,8 @@ namespace Renverio
         /// </summary>
         private void wcl_GetExcludeNumCompleted(object sender, WCFLotto.GetExcludeNumCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             excludeNums = null;
             excludeNums = new List<int>();
 

@@ -202,10 +202,16 @@ namespace Renverio.Tests
             ObservableCollection<Winner> draws = new ObservableCollection<Winner> { Draw(1, 0, 1, 2, 3), Draw(2, 0, 1, 2, 6) };
             Assert.Equal(new[] { draws[0] }, o.checkWinnersFilter(draws, six, null, null, -1, false, false, -1).ToList());
 
-            // 19, 25, 30 holds no month of 12 or less, so the 19 rule keeps it.
+            // 19, 25, 30 and 20, 25, 30 hold no month of 12 or less, so the 19 and 20 rules keep them.
             Assert.Equal("19,25,30", Show(o.getFilteredCombos(1, 31, 3, false, 0, 0, null, null, null, -1, true, false, -1,
                 new List<int> { 19, 25, 30 }, null, null, null, 200000)));
             Assert.Single(o.checkWinnersFilter(new ObservableCollection<Winner> { Draw(1, 0, 19, 25, 30) }, null, null, null, -1, true, false, -1));
+            Assert.Equal("20,25,30", Show(o.getFilteredCombos(1, 31, 3, false, 0, 0, null, null, null, -1, false, true, -1,
+                new List<int> { 20, 25, 30 }, null, null, null, 200000)));
+
+            // No two in a row among 3 of 1..5: only 1, 3, 5; the unused columns start no run.
+            Assert.Equal(1, o.getFilteredComboCount(1, 5, 3, false, 0, 0, null, null, null, 0, false, false, -1));
+            Assert.Equal("1,3,5", Show(o.getFilteredCombos(1, 5, 3, false, 0, 0, null, null, null, 0, false, false, -1, null, null, null, null, 200000)));
         }
 
         [Fact]
