@@ -249,56 +249,54 @@ namespace Renverio {
             // counts too. With a limit of 1, the set 3, 13, 27 fails because 3 and 13 both end in
             // 3.
             if (maxOnesSeq > -1) {
-                int _2Count = 0;
-                int _3Count = 0;
-                int _4Count = 0;
-                int _5Count = 0;
-                int _6Count = 0;
-                int _7Count = 0;
-                int _8Count = 0;
-                int _9Count = 0;
-                int _0Count = 0;
-                int _1Count = 0;
+                int count0 = 0;
+                int count1 = 0;
+                int count2 = 0;
+                int count3 = 0;
+                int count4 = 0;
+                int count5 = 0;
+                int count6 = 0;
+                int count7 = 0;
+                int count8 = 0;
+                int count9 = 0;
                 foreach (int nnosNum in nnosSeq) {
                     // The 0 filler is skipped, so unused columns never add to a digit's count.
                     if (nnosNum >= 1) {
-                        // The counter names do not follow the digit. _2Count holds numbers ending
-                        // in 0, _3Count numbers ending in 1, and so on up to _1Count for numbers
-                        // ending in 9.
-                        int _1s = nnosNum % 10;
-                        if (_1s == 0) {
-                            _2Count++;
+                        // count0 holds numbers ending in 0, through count9 for numbers ending in 9.
+                        int lastDigit = nnosNum % 10;
+                        if (lastDigit == 0) {
+                            count0++;
                         }
-                        else if (_1s == 1) {
-                            _3Count++;
+                        else if (lastDigit == 1) {
+                            count1++;
                         }
-                        else if (_1s == 2) {
-                            _4Count++;
+                        else if (lastDigit == 2) {
+                            count2++;
                         }
-                        else if (_1s == 3) {
-                            _5Count++;
+                        else if (lastDigit == 3) {
+                            count3++;
                         }
-                        else if (_1s == 4) {
-                            _6Count++;
+                        else if (lastDigit == 4) {
+                            count4++;
                         }
-                        else if (_1s == 5) {
-                            _7Count++;
+                        else if (lastDigit == 5) {
+                            count5++;
                         }
-                        else if (_1s == 6) {
-                            _8Count++;
+                        else if (lastDigit == 6) {
+                            count6++;
                         }
-                        else if (_1s == 7) {
-                            _9Count++;
+                        else if (lastDigit == 7) {
+                            count7++;
                         }
-                        else if (_1s == 8) {
-                            _0Count++;
+                        else if (lastDigit == 8) {
+                            count8++;
                         }
-                        else if (_1s == 9) {
-                            _1Count++;
+                        else if (lastDigit == 9) {
+                            count9++;
                         }
                     }
                 }
-                if (_2Count > maxOnesSeq || _3Count > maxOnesSeq || _4Count > maxOnesSeq || _5Count > maxOnesSeq || _6Count > maxOnesSeq || _7Count > maxOnesSeq || _8Count > maxOnesSeq || _9Count > maxOnesSeq || _0Count > maxOnesSeq || _1Count > maxOnesSeq) {
+                if (count0 > maxOnesSeq || count1 > maxOnesSeq || count2 > maxOnesSeq || count3 > maxOnesSeq || count4 > maxOnesSeq || count5 > maxOnesSeq || count6 > maxOnesSeq || count7 > maxOnesSeq || count8 > maxOnesSeq || count9 > maxOnesSeq) {
                     return false;
                 }
             }
@@ -306,24 +304,24 @@ namespace Renverio {
             // number 19, a nonzero value of at most 12, and another nonzero value of at most 31.
             if (use19) {
                 int[] num = new int[] { winner.col1, winner.col2, winner.col3, winner.col4, winner.col5, winner.col6, winner.powerBall };
-                bool has2031 = false;
-                bool has2012 = false;
-                bool has1913 = false;
+                bool hasDay = false;
+                bool hasMonth = false;
+                bool has19 = false;
                 // The first small value fills the month slot and any later one up to 31 fills the
                 // day slot. 19 is taken out first, so it never counts as a day. For example, 19,
                 // 5, 23 is rejected, but 19, 5, 40 passes.
-                foreach (int _2031 in num) {
-                    if (_2031 == 19) {
-                        has1913 = true;
+                foreach (int dateNum in num) {
+                    if (dateNum == 19) {
+                        has19 = true;
                     }//Found 19
-                    else if (_2031 <= 12 && has2012 == false && _2031 != 0) {
-                        has2012 = true;
-                    }//Found day and month
-                    else if (_2031 <= 31 && has2031 == false && _2031 != 0) {
-                        has2031 = true;
-                    }//Found day and possible year
+                    else if (dateNum <= 12 && hasMonth == false && dateNum != 0) {
+                        hasMonth = true;
+                    }//Found month
+                    else if (dateNum <= 31 && hasDay == false && dateNum != 0) {
+                        hasDay = true;
+                    }//Found day
                 }
-                if (has2031 == true && has2012 == true && has1913 == true) {//Found a 19__ year
+                if (hasDay == true && hasMonth == true && has19 == true) {//Found a 19__ year
                     return false;
                 }
             }
@@ -331,21 +329,21 @@ namespace Renverio {
             // month-sized value and a day-sized value fails both tests.
             if (use20) {
                 int[] num = new int[] { winner.col1, winner.col2, winner.col3, winner.col4, winner.col5, winner.col6, winner.powerBall };
-                bool has2031 = false;
-                bool has2012 = false;
-                bool has2013 = false;
-                foreach (int _2031 in num) {
-                    if (_2031 == 20) {
-                        has2013 = true;
+                bool hasDay = false;
+                bool hasMonth = false;
+                bool has20 = false;
+                foreach (int dateNum in num) {
+                    if (dateNum == 20) {
+                        has20 = true;
                     }//Found 20
-                    else if (_2031 <= 12 && has2012 == false && _2031 != 0) {
-                        has2012 = true;
-                    }//Found day and month
-                    else if (_2031 <= 31 && has2031 == false && _2031 != 0) {
-                        has2031 = true;
-                    }//Found day and possible year
+                    else if (dateNum <= 12 && hasMonth == false && dateNum != 0) {
+                        hasMonth = true;
+                    }//Found month
+                    else if (dateNum <= 31 && hasDay == false && dateNum != 0) {
+                        hasDay = true;
+                    }//Found day
                 }
-                if (has2031 == true && has2012 == true && has2013 == true) {//Found a 20__ year
+                if (hasDay == true && hasMonth == true && has20 == true) {//Found a 20__ year
                     return false;
                 }
             }
@@ -645,96 +643,96 @@ namespace Renverio {
                 bool _isFiltered = false;
                 if (maxOnesSeq > -1) {
                     int[] wos = new int[] { iw.col1, iw.col2, iw.col3, iw.col4, iw.col5, iw.col6, iw.powerBall };
-                    int _2Count = 0;
-                    int _3Count = 0;
-                    int _4Count = 0;
-                    int _5Count = 0;
-                    int _6Count = 0;
-                    int _7Count = 0;
-                    int _8Count = 0;
-                    int _9Count = 0;
-                    int _0Count = 0;
-                    int _1Count = 0;
-                    // Counter mapping matches checkComboFilter: _2Count holds numbers ending in 0,
-                    // through _1Count holding numbers ending in 9. Values below 1 are ignored.
+                    int count0 = 0;
+                    int count1 = 0;
+                    int count2 = 0;
+                    int count3 = 0;
+                    int count4 = 0;
+                    int count5 = 0;
+                    int count6 = 0;
+                    int count7 = 0;
+                    int count8 = 0;
+                    int count9 = 0;
+                    // Counters as in checkComboFilter: count0 holds numbers ending in 0, through
+                    // count9 for numbers ending in 9. Values below 1 are ignored.
                     foreach (int woNum in wos) {
                         if (woNum >= 1) {
-                            int _1s = woNum % 10;
-                            if (_1s == 0) {
-                                _2Count++;
+                            int lastDigit = woNum % 10;
+                            if (lastDigit == 0) {
+                                count0++;
                             }
-                            else if (_1s == 1) {
-                                _3Count++;
+                            else if (lastDigit == 1) {
+                                count1++;
                             }
-                            else if (_1s == 2) {
-                                _4Count++;
+                            else if (lastDigit == 2) {
+                                count2++;
                             }
-                            else if (_1s == 3) {
-                                _5Count++;
+                            else if (lastDigit == 3) {
+                                count3++;
                             }
-                            else if (_1s == 4) {
-                                _6Count++;
+                            else if (lastDigit == 4) {
+                                count4++;
                             }
-                            else if (_1s == 5) {
-                                _7Count++;
+                            else if (lastDigit == 5) {
+                                count5++;
                             }
-                            else if (_1s == 6) {
-                                _8Count++;
+                            else if (lastDigit == 6) {
+                                count6++;
                             }
-                            else if (_1s == 7) {
-                                _9Count++;
+                            else if (lastDigit == 7) {
+                                count7++;
                             }
-                            else if (_1s == 8) {
-                                _0Count++;
+                            else if (lastDigit == 8) {
+                                count8++;
                             }
-                            else if (_1s == 9) {
-                                _1Count++;
+                            else if (lastDigit == 9) {
+                                count9++;
                             }
                         }
                     }
-                    if (_2Count > maxOnesSeq || _3Count > maxOnesSeq || _4Count > maxOnesSeq || _5Count > maxOnesSeq || _6Count > maxOnesSeq || _7Count > maxOnesSeq || _8Count > maxOnesSeq || _9Count > maxOnesSeq || _0Count > maxOnesSeq || _1Count > maxOnesSeq) {
+                    if (count0 > maxOnesSeq || count1 > maxOnesSeq || count2 > maxOnesSeq || count3 > maxOnesSeq || count4 > maxOnesSeq || count5 > maxOnesSeq || count6 > maxOnesSeq || count7 > maxOnesSeq || count8 > maxOnesSeq || count9 > maxOnesSeq) {
                         continue;
                     }
                 }
                 if (use19) {
                     int[] num = new[] { iw.col1, iw.col2, iw.col3, iw.col4, iw.col5, iw.col6, iw.powerBall };
-                    bool has2031 = false;
-                    bool has2012 = false;
-                    bool has1913 = false;
+                    bool hasDay = false;
+                    bool hasMonth = false;
+                    bool has19 = false;
                     // The date logic is identical to checkComboFilter: 19, then a nonzero value of
                     // at most 12, then a second value of at most 31.
-                    foreach (int _2031 in num) {
-                        if (_2031 == 19) {
-                            has1913 = true;
+                    foreach (int dateNum in num) {
+                        if (dateNum == 19) {
+                            has19 = true;
                         }//Found 19
-                        else if (_2031 <= 12 && has2012 == false && _2031 != 0) {
-                            has2012 = true;
-                        }//Found day and month
-                        else if (_2031 <= 31 && has2031 == false && _2031 != 0) {
-                            has2031 = true;
-                        }//Found day and possible year
+                        else if (dateNum <= 12 && hasMonth == false && dateNum != 0) {
+                            hasMonth = true;
+                        }//Found month
+                        else if (dateNum <= 31 && hasDay == false && dateNum != 0) {
+                            hasDay = true;
+                        }//Found day
                     }
-                    if (has2031 == true && has2012 == true && has1913 == true) {//Found a 19__ year
+                    if (hasDay == true && hasMonth == true && has19 == true) {//Found a 19__ year
                         continue;
                     }
                 }
                 if (use20) {
                     int[] num = new[] { iw.col1, iw.col2, iw.col3, iw.col4, iw.col5, iw.col6, iw.powerBall };
-                    bool has2031 = false;
-                    bool has2012 = false;
-                    bool has2013 = false;
-                    foreach (int _2031 in num) {
-                        if (_2031 == 20) {
-                            has2013 = true;
+                    bool hasDay = false;
+                    bool hasMonth = false;
+                    bool has20 = false;
+                    foreach (int dateNum in num) {
+                        if (dateNum == 20) {
+                            has20 = true;
                         }//Found 20
-                        else if (_2031 <= 12 && has2012 == false && _2031 != 0) {
-                            has2012 = true;
-                        }//Found day and month
-                        else if (_2031 <= 31 && has2031 == false && _2031 != 0) {
-                            has2031 = true;
-                        }//Found day and possible year
+                        else if (dateNum <= 12 && hasMonth == false && dateNum != 0) {
+                            hasMonth = true;
+                        }//Found month
+                        else if (dateNum <= 31 && hasDay == false && dateNum != 0) {
+                            hasDay = true;
+                        }//Found day
                     }
-                    if (has2031 == true && has2012 == true && has2013 == true) {//Found a 20__ year
+                    if (hasDay == true && hasMonth == true && has20 == true) {//Found a 20__ year
                         continue;
                     }
                 }
