@@ -244,7 +244,7 @@ namespace Renverio {
             // This array holds the six columns plus the bonus ball in column order. The run check
             // below depends on that order, so it only matches runs when the main columns are
             // ascending, as the generators produce them.
-            int[] nnosSeq = new int[] { winner.col1, winner.col2, winner.col3, winner.col4, winner.col5, winner.col6, winner.powerBall };
+            int[] comboNums = new int[] { winner.col1, winner.col2, winner.col3, winner.col4, winner.col5, winner.col6, winner.powerBall };
             // maxOnesSeq is the most numbers allowed to share one last digit. The bonus ball
             // counts too. With a limit of 1, the set 3, 13, 27 fails because 3 and 13 both end in
             // 3.
@@ -259,11 +259,11 @@ namespace Renverio {
                 int count7 = 0;
                 int count8 = 0;
                 int count9 = 0;
-                foreach (int nnosNum in nnosSeq) {
+                foreach (int comboNum in comboNums) {
                     // The 0 filler is skipped, so unused columns never add to a digit's count.
-                    if (nnosNum >= 1) {
+                    if (comboNum >= 1) {
                         // count0 holds numbers ending in 0, through count9 for numbers ending in 9.
-                        int lastDigit = nnosNum % 10;
+                        int lastDigit = comboNum % 10;
                         if (lastDigit == 0) {
                             count0++;
                         }
@@ -355,13 +355,13 @@ namespace Renverio {
                 // bonus ball in slot 6. A bonus ball one above the last main number therefore
                 // lengthens the run.
                 for (int i = 0; i < 6; i++) {
-                    if (nnosSeq[i] != 0) {
+                    if (comboNums[i] != 0) {
                         int num = 0;
                         for (int j = i + 1; j < 7; j++) {
                             int dif = j - i;
                             // Each step compares against the start plus the distance, so a run
                             // breaks at the first gap. Zero starts are skipped.
-                            if (nnosSeq[i] + dif != nnosSeq[j]) {
+                            if (comboNums[i] + dif != comboNums[j]) {
                                 break;
                             }
                             num++;
@@ -640,9 +640,9 @@ namespace Renverio {
             foreach (Winner iw in wn) {
                 // The flag is reset for each draw. Each failing check skips the draw with continue
                 // instead of returning.
-                bool _isFiltered = false;
+                bool isFiltered = false;
                 if (maxOnesSeq > -1) {
-                    int[] wos = new int[] { iw.col1, iw.col2, iw.col3, iw.col4, iw.col5, iw.col6, iw.powerBall };
+                    int[] winnerNums = new int[] { iw.col1, iw.col2, iw.col3, iw.col4, iw.col5, iw.col6, iw.powerBall };
                     int count0 = 0;
                     int count1 = 0;
                     int count2 = 0;
@@ -655,9 +655,9 @@ namespace Renverio {
                     int count9 = 0;
                     // Counters as in checkComboFilter: count0 holds numbers ending in 0, through
                     // count9 for numbers ending in 9. Values below 1 are ignored.
-                    foreach (int woNum in wos) {
-                        if (woNum >= 1) {
-                            int lastDigit = woNum % 10;
+                    foreach (int winnerNum in winnerNums) {
+                        if (winnerNum >= 1) {
+                            int lastDigit = winnerNum % 10;
                             if (lastDigit == 0) {
                                 count0++;
                             }
@@ -740,45 +740,45 @@ namespace Renverio {
                     // Past draws are sorted first because their stored order need not be
                     // ascending. The bonus ball is sorted in with the main numbers, so it can sit
                     // inside a run.
-                    int[] seqSore = new int[] { iw.col1, iw.col2, iw.col3, iw.col4, iw.col5, iw.col6, iw.powerBall };
+                    int[] sortedNums = new int[] { iw.col1, iw.col2, iw.col3, iw.col4, iw.col5, iw.col6, iw.powerBall };
                     // After sorting, zeros and any negative values come first. The zeros are
                     // skipped as run starts.
-                    System.Array.Sort(seqSore);
-                    for (int sSc = 0; sSc < 6; sSc++) {
-                        if (seqSore[sSc] != 0) {
+                    System.Array.Sort(sortedNums);
+                    for (int i = 0; i < 6; i++) {
+                        if (sortedNums[i] != 0) {
                             int num = 0;
-                            for (int sSj = sSc + 1; sSj < 7; sSj++) {
-                                int dif = sSj - sSc;
-                                if (seqSore[sSc] + dif != seqSore[sSj]) {
+                            for (int j = i + 1; j < 7; j++) {
+                                int dif = j - i;
+                                if (sortedNums[i] + dif != sortedNums[j]) {
                                     break;
                                 }
                                 num++;
                                 if (num > maxSeqFilter) {
-                                    _isFiltered = true;
+                                    isFiltered = true;
                                     break;
                                 }
                             }
                         }
                     }
-                    if (_isFiltered == true) {
+                    if (isFiltered == true) {
                         continue;
                     }
                 }
                 if (addFilter != null && addFilter.Count > 0) {
                     // The flag is set once before the ranges, and any single matching range clears
                     // it. This is the same OR rule used for generated sets.
-                    _isFiltered = true;
+                    isFiltered = true;
                     foreach (AdditionFilter additionFilter in addFilter) {
                         int added = iw.col1 + iw.col2 + iw.col3 + iw.col4 + iw.col5 + iw.col6;
                         if (additionFilter.includePowerball == true) {
                             added += iw.powerBall;
                         }
                         if (added <= additionFilter.max && added >= additionFilter.min) {
-                            _isFiltered = false;
+                            isFiltered = false;
                             break;
                         }
                     }
-                    if (_isFiltered == true) {
+                    if (isFiltered == true) {
                         continue;
                     }
                 }
@@ -826,10 +826,10 @@ namespace Renverio {
                         }
                         // Rules are AND-ed here too: one failing rule keeps the draw out.
                         if (divisorCnt < divideFil.minOccurrences || divisorCnt > divideFil.maxOccurrences) {
-                            _isFiltered = true;
+                            isFiltered = true;
                         }
                     }
-                    if (_isFiltered == true) {
+                    if (isFiltered == true) {
                         continue;
                     }
                 }
@@ -876,10 +876,10 @@ namespace Renverio {
                         }
                         if (sltensFil.tenPattern1 > 0 && sltensFil.tenPattern2 == 0 && sltensFil.tenPattern3 == 0) {
                             if (t1Cnt < sltensFil.tenPattern1 && t2Cnt < sltensFil.tenPattern1 && t3Cnt < sltensFil.tenPattern1 && t4Cnt < sltensFil.tenPattern1 && t5Cnt < sltensFil.tenPattern1 && t6Cnt < sltensFil.tenPattern1 && t7Cnt < sltensFil.tenPattern1) {
-                                _isFiltered = true;
+                                isFiltered = true;
                             }
                             else {
-                                _isFiltered = false;
+                                isFiltered = false;
                                 break;
                             }
                         }
@@ -923,11 +923,11 @@ namespace Renverio {
                                 tenPattern2Cnt++;
                             }
                             if (tenPattern2Cnt > 0 && tenPattern1Cnt > 1) {
-                                _isFiltered = false;
+                                isFiltered = false;
                                 break;
                             }
                             else {
-                                _isFiltered = true;
+                                isFiltered = true;
                             }
                         }
                         else if (sltensFil.tenPattern3 > 0) {
@@ -989,18 +989,18 @@ namespace Renverio {
                                 tenPattern3Cnt++;
                             }
                             if (tenPattern3Cnt > 0 && tenPattern2Cnt > 1 && tenPattern1Cnt > 2) {
-                                _isFiltered = false;
+                                isFiltered = false;
                                 break;
                             }
                             else {
-                                _isFiltered = true;
+                                isFiltered = true;
                             }
                         }
                     }
                 }
                 // A draw is kept only if it got through every continue and the last decade,
                 // divisor or sum result left the flag clear.
-                if (_isFiltered == false) {
+                if (isFiltered == false) {
                     foundIt.Add(iw);
                 }
             }
@@ -1011,8 +1011,8 @@ namespace Renverio {
         /// Enumerates combinations like getFilteredComboCount, applies the exclude and favourite
         /// lists, and collects the sets that pass checkComboFilter.
         /// </summary>
-        public ObservableCollection<LottoNumber> getFilteredCombos(int min, int max, int columns, bool isLastPowerBall, int intPowerBallMin, int intPowerBallMax, ObservableCollection<AdditionFilter> addFilter, ObservableCollection<DividedByFilter> divideFilter, ObservableCollection<SLTensFilter> tensFilter, int maxSeqFilter, bool useDate19, bool useDate20, int maxOnesSeq, List<int> favoriteNums, List<int> favoritePB, List<int> excludeNums, List<int> exludePB, int retCount) {
-            ObservableCollection<LottoNumber> cobos = new ObservableCollection<LottoNumber>();
+        public ObservableCollection<LottoNumber> getFilteredCombos(int min, int max, int columns, bool isLastPowerBall, int intPowerBallMin, int intPowerBallMax, ObservableCollection<AdditionFilter> addFilter, ObservableCollection<DividedByFilter> divideFilter, ObservableCollection<SLTensFilter> tensFilter, int maxSeqFilter, bool useDate19, bool useDate20, int maxOnesSeq, List<int> favoriteNums, List<int> favoritePB, List<int> excludeNums, List<int> excludePB, int retCount) {
+            ObservableCollection<LottoNumber> combos = new ObservableCollection<LottoNumber>();
             DateTime now = DateTime.Now;
             int num = 0;
             try {
@@ -1052,7 +1052,7 @@ namespace Renverio {
                                     }
                                     if (isLastPowerBall) {
                                         for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
-                                            if (exludePB == null || !exludePB.Contains(powerball)) {
+                                            if (excludePB == null || !excludePB.Contains(powerball)) {
                                                 if (favoritePB != null) {
                                                     bool found = false;
                                                     if (favoritePB.Contains(powerball)) {
@@ -1080,11 +1080,11 @@ namespace Renverio {
                                                     // than retCount. The method returns at the first
                                                     // passing set found after that point. A negative
                                                     // retCount therefore returns an empty list.
-                                                    if (cobos.Count <= retCount) {
-                                                        cobos.Add(lottoNew);
+                                                    if (combos.Count <= retCount) {
+                                                        combos.Add(lottoNew);
                                                     }
                                                     else {
-                                                        return cobos;
+                                                        return combos;
                                                     }
                                                     num++;
                                                 }
@@ -1092,11 +1092,11 @@ namespace Renverio {
                                         }
                                     }
                                     else if (checkComboFilter(ref loto2, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                        if (cobos.Count <= retCount) {
-                                            cobos.Add(loto2);
+                                        if (combos.Count <= retCount) {
+                                            combos.Add(loto2);
                                         }
                                         else {
-                                            return cobos;
+                                            return combos;
                                         }
                                         num++;
                                     }
@@ -1126,7 +1126,7 @@ namespace Renverio {
                                                 }
                                                 if (isLastPowerBall) {
                                                     for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
-                                                        if (exludePB == null || !exludePB.Contains(powerball)) {
+                                                        if (excludePB == null || !excludePB.Contains(powerball)) {
                                                             if (favoritePB != null) {
                                                                 bool found = false;
                                                                 if (favoritePB.Contains(powerball)) {
@@ -1145,11 +1145,11 @@ namespace Renverio {
                                                             lottoNew.col6 = loto3.col6;
                                                             lottoNew.powerBall = powerball;
                                                             if (checkComboFilter(ref lottoNew, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                                                if (cobos.Count <= retCount) {
-                                                                    cobos.Add(lottoNew);
+                                                                if (combos.Count <= retCount) {
+                                                                    combos.Add(lottoNew);
                                                                 }
                                                                 else {
-                                                                    return cobos;
+                                                                    return combos;
                                                                 }
                                                                 num++;
                                                             }
@@ -1157,11 +1157,11 @@ namespace Renverio {
                                                     }
                                                 }
                                                 else if (checkComboFilter(ref loto3, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                                    if (cobos.Count <= retCount) {
-                                                        cobos.Add(loto3);
+                                                    if (combos.Count <= retCount) {
+                                                        combos.Add(loto3);
                                                     }
                                                     else {
-                                                        return cobos;
+                                                        return combos;
                                                     }
                                                     num++;
                                                 }
@@ -1191,7 +1191,7 @@ namespace Renverio {
                                                             }
                                                             if (isLastPowerBall) {
                                                                 for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
-                                                                    if (exludePB == null || !exludePB.Contains(powerball)) {
+                                                                    if (excludePB == null || !excludePB.Contains(powerball)) {
                                                                         if (favoritePB != null) {
                                                                             bool found = false;
                                                                             if (favoritePB.Contains(powerball)) {
@@ -1210,12 +1210,12 @@ namespace Renverio {
                                                                         lottoNew.col6 = loto4.col6;
                                                                         lottoNew.powerBall = powerball;
                                                                         if (checkComboFilter(ref lottoNew, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                                                            if (cobos.Count <= retCount) {
-                                                                                cobos.Add(lottoNew);
+                                                                            if (combos.Count <= retCount) {
+                                                                                combos.Add(lottoNew);
                                                                                 lottoNew = null;
                                                                             }
                                                                             else {
-                                                                                return cobos;
+                                                                                return combos;
                                                                             }
                                                                             num++;
                                                                         }
@@ -1223,11 +1223,11 @@ namespace Renverio {
                                                                 }
                                                             }
                                                             else if (checkComboFilter(ref loto4, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                                                if (cobos.Count <= retCount) {
-                                                                    cobos.Add(loto4);
+                                                                if (combos.Count <= retCount) {
+                                                                    combos.Add(loto4);
                                                                 }
                                                                 else {
-                                                                    return cobos;
+                                                                    return combos;
                                                                 }
                                                                 num++;
                                                             }
@@ -1260,7 +1260,7 @@ namespace Renverio {
                                                                         }
                                                                         if (isLastPowerBall) {
                                                                             for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
-                                                                                if (exludePB == null || !exludePB.Contains(powerball)) {
+                                                                                if (excludePB == null || !excludePB.Contains(powerball)) {
                                                                                     if (favoritePB != null) {
                                                                                         bool found = false;
                                                                                         if (favoritePB.Contains(powerball)) {
@@ -1279,11 +1279,11 @@ namespace Renverio {
                                                                                     lottoNew.col6 = loto5.col6;
                                                                                     lottoNew.powerBall = powerball;
                                                                                     if (checkComboFilter(ref lottoNew, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                                                                        if (cobos.Count <= retCount) {
-                                                                                            cobos.Add(lottoNew);
+                                                                                        if (combos.Count <= retCount) {
+                                                                                            combos.Add(lottoNew);
                                                                                         }
                                                                                         else {
-                                                                                            return cobos;
+                                                                                            return combos;
                                                                                         }
                                                                                         num++;
                                                                                     }
@@ -1291,11 +1291,11 @@ namespace Renverio {
                                                                             }
                                                                         }
                                                                         else if (checkComboFilter(ref loto5, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                                                            if (cobos.Count <= retCount) {
-                                                                                cobos.Add(loto5);
+                                                                            if (combos.Count <= retCount) {
+                                                                                combos.Add(loto5);
                                                                             }
                                                                             else {
-                                                                                return cobos;
+                                                                                return combos;
                                                                             }
                                                                             num++;
                                                                         }
@@ -1325,7 +1325,7 @@ namespace Renverio {
                                                                                     }
                                                                                     if (isLastPowerBall) {
                                                                                         for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
-                                                                                            if (exludePB == null || !exludePB.Contains(powerball)) {
+                                                                                            if (excludePB == null || !excludePB.Contains(powerball)) {
                                                                                                 if (favoritePB != null) {
                                                                                                     bool found = false;
                                                                                                     if (favoritePB.Contains(powerball)) {
@@ -1344,11 +1344,11 @@ namespace Renverio {
                                                                                                 lottoNew.col6 = loto6.col6;
                                                                                                 lottoNew.powerBall = powerball;
                                                                                                 if (checkComboFilter(ref lottoNew, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                                                                                    if (cobos.Count <= retCount) {
-                                                                                                        cobos.Add(lottoNew);
+                                                                                                    if (combos.Count <= retCount) {
+                                                                                                        combos.Add(lottoNew);
                                                                                                     }
                                                                                                     else {
-                                                                                                        return cobos;
+                                                                                                        return combos;
                                                                                                     }
                                                                                                     num++;
                                                                                                 }
@@ -1356,11 +1356,11 @@ namespace Renverio {
                                                                                         }
                                                                                     }
                                                                                     else if (checkComboFilter(ref loto6, ref addFilter, ref divideFilter, ref tensFilter, maxSeqFilter, useDate19, useDate20, maxOnesSeq)) {
-                                                                                        if (cobos.Count <= retCount) {
-                                                                                            cobos.Add(loto6);
+                                                                                        if (combos.Count <= retCount) {
+                                                                                            combos.Add(loto6);
                                                                                         }
                                                                                         else {
-                                                                                            return cobos;
+                                                                                            return combos;
                                                                                         }
                                                                                         num++;
                                                                                         // Skips clearing the local variable after a set is
@@ -1387,10 +1387,10 @@ namespace Renverio {
                     }
                 }
                 DateTime now2 = DateTime.Now;
-                return cobos;
+                return combos;
             }
             catch (Exception e) {
-                return cobos;
+                return combos;
             }
         }
     }
