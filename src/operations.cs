@@ -57,7 +57,6 @@ namespace Renverio {
                                         else {
                                             for (int i5 = i4 + 1; i5 < max + 1; i5++) {
                                                 if (columns == 5) {
-                                                    LottoNumber loto5 = new LottoNumber();
                                                     if (isLastPowerBall) {
                                                         for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                                             num++;
@@ -99,7 +98,6 @@ namespace Renverio {
         /// accepts it. With the bonus ball on, each bonus value is filtered separately.
         /// </summary>
         public int getFilteredComboCount(int min, int max, int columns, bool isLastPowerBall, int intPowerBallMin, int intPowerBallMax, ObservableCollection<AdditionFilter> addFilter, ObservableCollection<DividedByFilter> divideFilter, ObservableCollection<SLTensFilter> tensFilter, int maxSeqFilter, bool useDate19, bool useDate20, int maxOnesSeq) {
-            DateTime now = DateTime.Now;
             int num = 0;
             try {
                 for (int i = min; i < max + 1; i++) {
@@ -226,7 +224,6 @@ namespace Renverio {
                         }
                     }
                 }
-                DateTime now2 = DateTime.Now;
                 return num;
             }
             catch (Exception e) {
@@ -1013,8 +1010,6 @@ namespace Renverio {
         /// </summary>
         public ObservableCollection<LottoNumber> getFilteredCombos(int min, int max, int columns, bool isLastPowerBall, int intPowerBallMin, int intPowerBallMax, ObservableCollection<AdditionFilter> addFilter, ObservableCollection<DividedByFilter> divideFilter, ObservableCollection<SLTensFilter> tensFilter, int maxSeqFilter, bool useDate19, bool useDate20, int maxOnesSeq, List<int> favoriteNums, List<int> favoritePB, List<int> excludeNums, List<int> excludePB, int retCount) {
             ObservableCollection<LottoNumber> combos = new ObservableCollection<LottoNumber>();
-            DateTime now = DateTime.Now;
-            int num = 0;
             try {
                 for (int i = min; i < max + 1; i++) {
                     // An excluded number is skipped at its own loop level, so every combination
@@ -1035,7 +1030,7 @@ namespace Renverio {
                                     int[] theCol = new[] { loto2.col1, loto2.col2, loto2.col3, loto2.col4, loto2.col5, loto2.col6 };
                                     if (favoriteNums != null) {
                                         int fCount = 0;
-                                        for (int fC = 0; fC < 2; fC++) {
+                                        for (int fC = 0; fC < columns; fC++) {
                                             if (favoriteNums.Contains(theCol[fC])) {
                                                 fCount++;
                                             }
@@ -1054,11 +1049,7 @@ namespace Renverio {
                                         for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                             if (excludePB == null || !excludePB.Contains(powerball)) {
                                                 if (favoritePB != null) {
-                                                    bool found = false;
-                                                    if (favoritePB.Contains(powerball)) {
-                                                        found = true;
-                                                    }
-                                                    if (!found) {
+                                                    if (!favoritePB.Contains(powerball)) {
                                                         // Skips only this bonus value, not the whole set.
                                                         continue;
                                                     }
@@ -1086,7 +1077,6 @@ namespace Renverio {
                                                     else {
                                                         return combos;
                                                     }
-                                                    num++;
                                                 }
                                             }
                                         }
@@ -1098,7 +1088,6 @@ namespace Renverio {
                                         else {
                                             return combos;
                                         }
-                                        num++;
                                     }
                                 }
                                 else {
@@ -1115,7 +1104,7 @@ namespace Renverio {
                                                 int[] theCol = new[] { loto3.col1, loto3.col2, loto3.col3, loto3.col4, loto3.col5, loto3.col6 };
                                                 if (favoriteNums != null) {
                                                     int fCount = 0;
-                                                    for (int fC = 0; fC < 3; fC++) {
+                                                    for (int fC = 0; fC < columns; fC++) {
                                                         if (favoriteNums.Contains(theCol[fC])) {
                                                             fCount++;
                                                         }
@@ -1128,11 +1117,7 @@ namespace Renverio {
                                                     for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                                         if (excludePB == null || !excludePB.Contains(powerball)) {
                                                             if (favoritePB != null) {
-                                                                bool found = false;
-                                                                if (favoritePB.Contains(powerball)) {
-                                                                    found = true;
-                                                                }
-                                                                if (!found) {
+                                                                if (!favoritePB.Contains(powerball)) {
                                                                     continue;
                                                                 }
                                                             }
@@ -1151,7 +1136,6 @@ namespace Renverio {
                                                                 else {
                                                                     return combos;
                                                                 }
-                                                                num++;
                                                             }
                                                         }
                                                     }
@@ -1163,7 +1147,6 @@ namespace Renverio {
                                                     else {
                                                         return combos;
                                                     }
-                                                    num++;
                                                 }
                                             }
                                             else {
@@ -1180,7 +1163,7 @@ namespace Renverio {
                                                             int[] theCol = new[] { loto4.col1, loto4.col2, loto4.col3, loto4.col4, loto4.col5, loto4.col6 };
                                                             if (favoriteNums != null) {
                                                                 int fCount = 0;
-                                                                for (int fC = 0; fC < 4; fC++) {
+                                                                for (int fC = 0; fC < columns; fC++) {
                                                                     if (favoriteNums.Contains(theCol[fC])) {
                                                                         fCount++;
                                                                     }
@@ -1193,11 +1176,7 @@ namespace Renverio {
                                                                 for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                                                     if (excludePB == null || !excludePB.Contains(powerball)) {
                                                                         if (favoritePB != null) {
-                                                                            bool found = false;
-                                                                            if (favoritePB.Contains(powerball)) {
-                                                                                found = true;
-                                                                            }
-                                                                            if (!found) {
+                                                                            if (!favoritePB.Contains(powerball)) {
                                                                                 continue;
                                                                             }
                                                                         }
@@ -1217,7 +1196,6 @@ namespace Renverio {
                                                                             else {
                                                                                 return combos;
                                                                             }
-                                                                            num++;
                                                                         }
                                                                     }
                                                                 }
@@ -1229,7 +1207,6 @@ namespace Renverio {
                                                                 else {
                                                                     return combos;
                                                                 }
-                                                                num++;
                                                             }
                                                         }
                                                         else {
@@ -1246,10 +1223,7 @@ namespace Renverio {
                                                                         int[] theCol = new[] { loto5.col1, loto5.col2, loto5.col3, loto5.col4, loto5.col5, loto5.col6 };
                                                                         if (favoriteNums != null) {
                                                                             int fCount = 0;
-                                                                            // This bound is inclusive (<= 4), so five columns
-                                                                            // are read, the same as the other levels' column
-                                                                            // count.
-                                                                            for (int fC = 0; fC <= 4; fC++) {
+                                                                            for (int fC = 0; fC < columns; fC++) {
                                                                                 if (favoriteNums.Contains(theCol[fC])) {
                                                                                     fCount++;
                                                                                 }
@@ -1262,11 +1236,7 @@ namespace Renverio {
                                                                             for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                                                                 if (excludePB == null || !excludePB.Contains(powerball)) {
                                                                                     if (favoritePB != null) {
-                                                                                        bool found = false;
-                                                                                        if (favoritePB.Contains(powerball)) {
-                                                                                            found = true;
-                                                                                        }
-                                                                                        if (!found) {
+                                                                                        if (!favoritePB.Contains(powerball)) {
                                                                                             continue;
                                                                                         }
                                                                                     }
@@ -1285,7 +1255,6 @@ namespace Renverio {
                                                                                         else {
                                                                                             return combos;
                                                                                         }
-                                                                                        num++;
                                                                                     }
                                                                                 }
                                                                             }
@@ -1297,7 +1266,6 @@ namespace Renverio {
                                                                             else {
                                                                                 return combos;
                                                                             }
-                                                                            num++;
                                                                         }
                                                                     }
                                                                     else {
@@ -1314,7 +1282,7 @@ namespace Renverio {
                                                                                     int[] theCol = new[] { loto6.col1, loto6.col2, loto6.col3, loto6.col4, loto6.col5, loto6.col6 };
                                                                                     if (favoriteNums != null) {
                                                                                         int fCount = 0;
-                                                                                        for (int fC = 0; fC < 6; fC++) {
+                                                                                        for (int fC = 0; fC < columns; fC++) {
                                                                                             if (favoriteNums.Contains(theCol[fC])) {
                                                                                                 fCount++;
                                                                                             }
@@ -1327,11 +1295,7 @@ namespace Renverio {
                                                                                         for (int powerball = intPowerBallMin; powerball <= intPowerBallMax; powerball++) {
                                                                                             if (excludePB == null || !excludePB.Contains(powerball)) {
                                                                                                 if (favoritePB != null) {
-                                                                                                    bool found = false;
-                                                                                                    if (favoritePB.Contains(powerball)) {
-                                                                                                        found = true;
-                                                                                                    }
-                                                                                                    if (!found) {
+                                                                                                    if (!favoritePB.Contains(powerball)) {
                                                                                                         continue;
                                                                                                     }
                                                                                                 }
@@ -1350,7 +1314,6 @@ namespace Renverio {
                                                                                                     else {
                                                                                                         return combos;
                                                                                                     }
-                                                                                                    num++;
                                                                                                 }
                                                                                             }
                                                                                         }
@@ -1362,13 +1325,7 @@ namespace Renverio {
                                                                                         else {
                                                                                             return combos;
                                                                                         }
-                                                                                        num++;
-                                                                                        // Skips clearing the local variable after a set is
-                                                                                        // kept. The stored object stays in the list either
-                                                                                        // way.
-                                                                                        continue;
                                                                                     }
-                                                                                    loto6 = null;
                                                                                 }
                                                                             }
                                                                         }
@@ -1386,7 +1343,6 @@ namespace Renverio {
                         }
                     }
                 }
-                DateTime now2 = DateTime.Now;
                 return combos;
             }
             catch (Exception e) {
