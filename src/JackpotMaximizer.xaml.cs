@@ -45,11 +45,11 @@ namespace Renverio
             // assignment below, after the combination count is taken.
             ObservableCollection<Winner> winnerList = new ObservableCollection<Winner>(); 
 
-            // PowerballName is replaced with an empty string so the ToString call cannot fail; it
-            // also becomes the header of the extra grid column.
+            // A missing PowerballName is replaced with an empty string; it becomes the header of
+            // the extra grid column.
             if (w.PowerballName == null)
                 w.PowerballName = string.Empty;
-            pbName = w.PowerballName.ToString();
+            pbName = w.PowerballName;
 
             // Winners are stored oldest first. A missing number or powerball becomes 0, while a
             // missing Date makes the cast throw.
@@ -195,17 +195,12 @@ namespace Renverio
             // filter is saved.
             if (e.Error == null && e.Result != null && e.Result.Length > 2)
             {
-                // This first value is overwritten by both branches below, so it never stays on
-                // screen.
-                txtOnes.Text = e.Result.ToString();
-
-                operations o = new operations();
                 int ones;
 
                 // The result is read by index: [0] holds the saved count, [1] the combination
                 // summary and [2] the winners summary. The summaries are only restored when the
                 // count parses.
-                if (int.TryParse(e.Result[0].ToString(), out ones))
+                if (int.TryParse(e.Result[0], out ones))
                 {
                     txtOnes.Text = ones.ToString();
                     txtSingleComboResults.Text = e.Result[1];
@@ -474,9 +469,8 @@ namespace Renverio
                 string txtCombos = "Includes " + cCount + " of " + comboCount + " possible combinations (" + String.Format("{0:0.00}", comboPercent) + "%)";
                 string txtWinners = "Includes " + wCount + " of " + w + " winning numbers (" + String.Format("{0:0.00}", winPercent) + "%)";
 
-                // These are the same texts that go to the service as txtCombos and txtWinners.
-                txtFilteredBDCombo.Text = "Includes " + cCount + " of " + comboCount + " possible combinations (" + String.Format("{0:0.00}", comboPercent) + "%)";
-                txtFilteredBDWinners.Text = "Includes " + wCount + " of " + w + " winning numbers (" + String.Format("{0:0.00}", winPercent) + "%)";
+                txtFilteredBDCombo.Text = txtCombos;
+                txtFilteredBDWinners.Text = txtWinners;
 
                 WCFLottoClient wcl = new WCFLottoClient();
                 wcl.SaveDateFilterCompleted += new EventHandler<Renverio.WCFLotto.SaveDateFilterCompletedEventArgs>(wcl_SaveDateFilterCompleted);
