@@ -32,7 +32,7 @@ namespace Renverio
         public bool use19 { get; set; }
         public int use19inProcess { get; set; }
         public bool use20 { get; set; }
-        public int use20intProcess { get; set; }
+        public int use20inProcess { get; set; }
         public int min { get; set; }
         public int max { get; set; }
         public int columns { get; set; }
@@ -112,7 +112,6 @@ namespace Renverio
         {
             if (e.Error != null)
                 return;
-            userNumbers = null;
             userNumbers = new ObservableCollection<WCFLotto.UserNumber>();
             foreach (var n in e.Result)
             {
@@ -171,7 +170,6 @@ namespace Renverio
         {            
             if (e.Error != null)
                 return;
-            favNums = null;
             favNums = new List<int>();            
 
             foreach (var n in e.Result)
@@ -224,7 +222,6 @@ namespace Renverio
         {           
             if (e.Error != null)
                 return;
-            favPB = null;
             favPB = new List<int>();            
 
             foreach (var n in e.Result)
@@ -369,9 +366,8 @@ namespace Renverio
                         favNums = null;
                     if(favPB != null && favPB.Count == 0)
                         favPB = null;
-                    // This caps the number of generated combinations at 200,000. It is a local
-                    // that hides the comboCount property, which is left as it was.
-                    int comboCount = 200000;
+                    // This caps the number of generated combinations at 200,000.
+                    int maxCombos = 200000;
                     lns = op.getFilteredCombos(this.min, this.max,
                         this.columns, this.isLastPowerball, 
                         this.powerballMin, this.powerballMax,
@@ -386,7 +382,7 @@ namespace Renverio
                         this.favPB,
                         this.excludeNums,
                         this.excludePB,
-                        comboCount);
+                        maxCombos);
                     this.dgNums.ItemsSource = lns;
                 }), null);         
         }
@@ -394,12 +390,11 @@ namespace Renverio
         {
             if(e.Error == null && e.Result != null && e.Result.Length > 0)
             {
-                operations op = new operations();
                 int ones;
                 // Only the first element of the reply is read. Text that does not parse as a
                 // number becomes -1, the same as having no reply, so the worker is never left
                 // waiting on -2.
-                if (int.TryParse(e.Result[0].ToString(), out ones))
+                if (int.TryParse(e.Result[0], out ones))
                 {
                     this.ones = ones;
                 }
@@ -421,7 +416,6 @@ namespace Renverio
         }
         private void wcl_GetAdditionFiltersCompleted(object sender, WCFLotto.GetAdditionFiltersCompletedEventArgs e)
         {            
-            additionFilterList = null;
             additionFilterList = new ObservableCollection<AdditionFilter>();
             if (e.Error != null)
                 return;
@@ -441,7 +435,6 @@ namespace Renverio
         }
         private void wcl_GetDivideByFiltersCompleted(object sender, WCFLotto.GetDivideByFiltersCompletedEventArgs e)
         {
-            divideByFilterList = null;
             divideByFilterList = new ObservableCollection<DividedByFilter>();
             if (e.Error != null)
                 return;
@@ -460,7 +453,6 @@ namespace Renverio
         }
         private void wcl_GetTensFiltersCompleted(object sender, WCFLotto.GetTensFiltersCompletedEventArgs e)
         {
-            tensFilterList = null;
             tensFilterList = new ObservableCollection<SLTensFilter>();                       
             if (e.Error != null)
                 return;
@@ -481,7 +473,6 @@ namespace Renverio
         {
             // When there is no sequential filter, or the call fails, the value becomes -1, which is
             // distinct from the -2 the worker waits on.
-            maximumSeqCount = -2;
             if(e.Error == null && e.Result != null)
             {
                 maximumSeqCount = e.Result.MaxSequential;
@@ -693,7 +684,6 @@ namespace Renverio
         {
             if (e.Error != null)
                 return;
-            excludePB = null;
             excludePB = new List<int>();
 
             foreach (var n in e.Result)
@@ -766,7 +756,6 @@ namespace Renverio
         {
             if (e.Error != null)
                 return;
-            excludeNums = null;
             excludeNums = new List<int>();
 
             foreach (var n in e.Result)
